@@ -84,7 +84,15 @@ namespace SC18IM700Tester {
             Com.ReadTimeout = 200;
             Com.WriteTimeout = 200;
             Com.StopBits = StopBits.One;
-            Com.ReceivedBytesThreshold = 1;
+            try {
+                Com.ReceivedBytesThreshold = 1;
+            } catch (NotImplementedException) {
+                //Mono never raises DataReceived: a timer hands it the waiting bytes
+                Timer receiveTimer = new Timer(components);
+                receiveTimer.Interval = 1;
+                receiveTimer.Tick += delegate { if (Com.IsOpen && Com.BytesToRead > 0) Com_DataReceived(Com, null); };
+                receiveTimer.Start();
+            }
             Com.DataReceived += new SerialDataReceivedEventHandler(Com_DataReceived);
 
 
@@ -791,7 +799,7 @@ namespace SC18IM700Tester {
             }
             if (hasWarning) showWarning = true;
 
-            byte[] bytes = System.Text.Encoding.Default.GetBytes(s);
+            byte[] bytes = System.Text.Encoding.GetEncoding(28591).GetBytes(s);
 
             TextResult f = new TextResult();
             f.Warning = showWarning;
@@ -815,7 +823,7 @@ namespace SC18IM700Tester {
                         if (c >= 32 && c <= 126) {
                             tmp += c;
                         } else {
-                            byte[] k = System.Text.Encoding.Default.GetBytes("" + c);
+                            byte[] k = System.Text.Encoding.GetEncoding(28591).GetBytes("" + c);
                             tmp += "<" + k[0] + ">";
                         }
                     }
