@@ -2,7 +2,7 @@
 """Stand-in for an NXP SC18IM700 UART-to-I2C bridge with PCF8574 I/O expanders on its I2C bus.
 
 Not the real device: a plain replacement so that SC18IM700-Tester can run without one. It
-serves the device's commands on a pseudo-terminal, linked as --link, and answers from its own
+serves the device's commands on a pseudo-terminal, linked as /dev/ttyUSB0, and answers from its own
 registers, GPIO byte and PCF8574 port bytes. It answers only while the line speed that the
 host set on the port equals its own rate, 7372800 / (16 + BRG1 * 256 + BRG0).
 """
@@ -20,7 +20,6 @@ P, S = ord('P'), ord('S')
 
 def main():
     parser = argparse.ArgumentParser(description=__doc__)
-    parser.add_argument('--link', default='/dev/ttyUSB0', help='path to link to the pseudo-terminal')
     parser.add_argument('--gpio', type=lambda v: int(v, 16), default=0, help='GPIO port byte (hex)')
     parser.add_argument('--brg', default='F0,02', help='BRG0,BRG1 (hex); F0,02 is 9600 baud')
     parser.add_argument('--pcf', action='append', default=[], metavar='N=XX',
@@ -36,9 +35,8 @@ def main():
 
     master, slave = pty.openpty()
     tty.setraw(slave)
-    link = args.link + '.new'
-    os.symlink(os.ttyname(slave), link)
-    os.replace(link, args.link)
+    os.symlink(os.ttyname(slave), '/dev/ttyUSB0.new')
+    os.replace('/dev/ttyUSB0.new', '/dev/ttyUSB0')
 
     def get():
         return os.read(master, 1)[0]
