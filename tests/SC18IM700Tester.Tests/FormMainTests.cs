@@ -52,6 +52,7 @@ namespace SC18IM700Tester.Tests
         {
             if (form != null) form.Close();
             if (device != null) StopDevice();
+            File.Delete(Port + "1");
         }
 
         T Find<T>(string name, Control parent = null) where T : Control
@@ -255,6 +256,10 @@ namespace SC18IM700Tester.Tests
             Find<ComboBox>("comboBox_BoudRate").SelectedIndex = 5;
             Click("button_ReadRegisters");
             Assert.StartsWith("<70><01>", Find<TextBox>("textBox_Registers").Text);
+            // <B0> is hex, not binary 0
+            Find<ComboBox>("comboBox_BoudRate").SelectedIndex = 4;
+            Click("button_ReadRegisters");
+            Assert.StartsWith("<B0><00>", Find<TextBox>("textBox_Registers").Text);
         }
 
         [Fact]
@@ -271,8 +276,11 @@ namespace SC18IM700Tester.Tests
             StopDevice();
 
             Start("--brg 00,01");
+            // a listed port that cannot be opened, as one in use by another program
+            File.WriteAllText(Port + "1", "");
             Click("button_AutoConnect");
             Assert.Equal("connection could not be established.", Log().Last());
+            Assert.True(Find<Button>("button_AutoConnect").Enabled && Find<Button>("button_Connect").Enabled);
         }
     }
 }

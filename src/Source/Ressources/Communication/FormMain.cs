@@ -460,7 +460,13 @@ namespace SC18IM700Tester {
                     Com.BaudRate = BaudRateList[b].BoudRate;
 
                     Addlog("try to connect \'" + portslist[i] + "\'at: " + Com.BaudRate, LogType.Info);
-                    Com.Open();
+                    try {
+                        Com.Open();
+                    } catch (Exception ex) {
+                        //port in use or not usable: try the next port
+                        Addlog(ex.Message, LogType.Error);
+                        break;
+                    }
 
                     //try syncronous transmition
                     response = Send(tosend, 2, false);
@@ -709,7 +715,8 @@ namespace SC18IM700Tester {
                             } else {
                                 NotValide = false;
                                 hasWarning = false;
-                                switch (tmp.Substring(0, 1).ToLower()) {
+                                //prefixes are lower case: <B0> is hex, <b0> binary
+                                switch (tmp.Substring(0, 1)) {
                                     #region hex
                                     case "x":
                                     case "h":
