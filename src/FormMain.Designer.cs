@@ -102,7 +102,7 @@ namespace SC18IM700Tester {
             this.pictureBox_Logo.TabIndex = 2;
             this.pictureBox_Logo.TabStop = false;
             this.pictureBox_Logo.Click += new System.EventHandler(this.pictureBox_Logo_Click);
-            this.pictureBox_Logo.MouseLeave += new System.EventHandler(this.pictureBox1_Logo_MouseLeave);
+            this.pictureBox_Logo.MouseLeave += new System.EventHandler(this.pictureBox_Logo_MouseLeave);
             this.pictureBox_Logo.MouseHover += new System.EventHandler(this.pictureBox_Logo_MouseHover);
             // 
             // label2
@@ -593,7 +593,7 @@ namespace SC18IM700Tester {
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SC18IM700-Tester";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMain_FormClosing);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Logo)).EndInit();

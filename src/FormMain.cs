@@ -630,7 +630,7 @@ namespace SC18IM700Tester {
             Com.PortName = comboBox_port.Text;
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e) {
+        private void FormMain_FormClosing(object sender, FormClosingEventArgs e) {
             Com.Close();
         }
 
@@ -663,7 +663,7 @@ namespace SC18IM700Tester {
             this.Cursor = Cursors.Hand;
         }
 
-        private void pictureBox1_Logo_MouseLeave(object sender, EventArgs e) {
+        private void pictureBox_Logo_MouseLeave(object sender, EventArgs e) {
             this.Cursor = Cursors.Default;
         }
 
