@@ -27,7 +27,7 @@ namespace SC18IM700Tester {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             this.panel1 = new System.Windows.Forms.Panel();
             this.pictureBox_Logo = new System.Windows.Forms.PictureBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.label_Version = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.button_Send = new System.Windows.Forms.Button();
             this.textBox_Send = new System.Windows.Forms.TextBox();
@@ -67,8 +67,8 @@ namespace SC18IM700Tester {
             this.label15 = new System.Windows.Forms.Label();
             this.comboBox_PCF8574Module = new System.Windows.Forms.ComboBox();
             this.imageList_IO = new System.Windows.Forms.ImageList(this.components);
-            this.textBox1 = new System.Windows.Forms.TextBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.textBox_Converted = new System.Windows.Forms.TextBox();
+            this.pictureBox_Warning = new System.Windows.Forms.PictureBox();
             this.ioPorts_PCF8574 = new SC18IM700Tester.IOPorts();
             this.ioPorts_GPIO = new SC18IM700Tester.IOPorts();
             this.panel1.SuspendLayout();
@@ -76,7 +76,7 @@ namespace SC18IM700Tester {
             this.panel2.SuspendLayout();
             this.panel3.SuspendLayout();
             this.panel4.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Warning)).BeginInit();
             this.SuspendLayout();
             // 
             // panel1
@@ -84,7 +84,7 @@ namespace SC18IM700Tester {
             this.panel1.BackColor = System.Drawing.Color.Black;
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.panel1.Controls.Add(this.pictureBox_Logo);
-            this.panel1.Controls.Add(this.label2);
+            this.panel1.Controls.Add(this.label_Version);
             this.panel1.Controls.Add(this.label1);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -105,16 +105,16 @@ namespace SC18IM700Tester {
             this.pictureBox_Logo.MouseLeave += new System.EventHandler(this.pictureBox_Logo_MouseLeave);
             this.pictureBox_Logo.MouseHover += new System.EventHandler(this.pictureBox_Logo_MouseHover);
             // 
-            // label2
+            // label_Version
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.ForeColor = System.Drawing.SystemColors.ControlLight;
-            this.label2.Location = new System.Drawing.Point(10, 31);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(47, 20);
-            this.label2.TabIndex = 1;
-            this.label2.Text = "v 1.0";
+            this.label_Version.AutoSize = true;
+            this.label_Version.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_Version.ForeColor = System.Drawing.SystemColors.ControlLight;
+            this.label_Version.Location = new System.Drawing.Point(10, 31);
+            this.label_Version.Name = "label_Version";
+            this.label_Version.Size = new System.Drawing.Size(47, 20);
+            this.label_Version.TabIndex = 1;
+            this.label_Version.Text = "v 1.0";
             // 
             // label1
             // 
@@ -524,28 +524,28 @@ namespace SC18IM700Tester {
             this.imageList_IO.Images.SetKeyName(0, "bullet_square_yellow.ico");
             this.imageList_IO.Images.SetKeyName(1, "bullet_square_green.ico");
             // 
-            // textBox1
+            // textBox_Converted
             // 
-            this.textBox1.BackColor = System.Drawing.SystemColors.Control;
-            this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox1.Enabled = false;
-            this.textBox1.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
-            this.textBox1.ForeColor = System.Drawing.Color.DimGray;
-            this.textBox1.Location = new System.Drawing.Point(122, 196);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new System.Drawing.Size(428, 15);
-            this.textBox1.TabIndex = 15;
+            this.textBox_Converted.BackColor = System.Drawing.SystemColors.Control;
+            this.textBox_Converted.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox_Converted.Enabled = false;
+            this.textBox_Converted.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
+            this.textBox_Converted.ForeColor = System.Drawing.Color.DimGray;
+            this.textBox_Converted.Location = new System.Drawing.Point(122, 196);
+            this.textBox_Converted.Name = "textBox_Converted";
+            this.textBox_Converted.ReadOnly = true;
+            this.textBox_Converted.Size = new System.Drawing.Size(428, 15);
+            this.textBox_Converted.TabIndex = 15;
             // 
-            // pictureBox1
+            // pictureBox_Warning
             // 
-            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
-            this.pictureBox1.Location = new System.Drawing.Point(562, 195);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(16, 16);
-            this.pictureBox1.TabIndex = 16;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Visible = false;
+            this.pictureBox_Warning.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox_Warning.Image")));
+            this.pictureBox_Warning.Location = new System.Drawing.Point(562, 195);
+            this.pictureBox_Warning.Name = "pictureBox_Warning";
+            this.pictureBox_Warning.Size = new System.Drawing.Size(16, 16);
+            this.pictureBox_Warning.TabIndex = 16;
+            this.pictureBox_Warning.TabStop = false;
+            this.pictureBox_Warning.Visible = false;
             // 
             // ioPorts_PCF8574
             // 
@@ -566,8 +566,8 @@ namespace SC18IM700Tester {
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(718, 615);
-            this.Controls.Add(this.pictureBox1);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.pictureBox_Warning);
+            this.Controls.Add(this.textBox_Converted);
             this.Controls.Add(this.panel4);
             this.Controls.Add(this.ioPorts_PCF8574);
             this.Controls.Add(this.ioPorts_GPIO);
@@ -603,7 +603,7 @@ namespace SC18IM700Tester {
             this.panel3.PerformLayout();
             this.panel4.ResumeLayout(false);
             this.panel4.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Warning)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -612,7 +612,7 @@ namespace SC18IM700Tester {
         #endregion
 
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label_Version;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button button_Send;
         private System.Windows.Forms.TextBox textBox_Send;
@@ -655,7 +655,7 @@ namespace SC18IM700Tester {
         private System.Windows.Forms.Label label_ms;
         private System.Windows.Forms.PictureBox pictureBox_Logo;
         private System.Windows.Forms.Button button_refresh;
-        private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.TextBox textBox_Converted;
+        private System.Windows.Forms.PictureBox pictureBox_Warning;
     }
 }

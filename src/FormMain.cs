@@ -46,7 +46,7 @@ namespace SC18IM700Tester {
 
 
             InitializeComponent();
-            label2.Text = Application.ProductVersion;
+            label_Version.Text = Application.ProductVersion;
             //setup the baud rates and the commands that switch the device to them
             BaudRateList[0] = new BaudRateClass(460800, "W<00><00><01><00>P");
             BaudRateList[1] = new BaudRateClass(230400, "W<00><10><01><00>P");
@@ -670,12 +670,12 @@ namespace SC18IM700Tester {
         private void textBox_Send_TextChanged(object sender, EventArgs e) {
             TextResult Res = GetTextResult(textBox_Send.Text);
             if (Res.Warning) {
-                textBox1.Text = Res.TextBoxString;
+                textBox_Converted.Text = Res.TextBoxString;
             } else {
-                textBox1.Text = "";
+                textBox_Converted.Text = "";
             }
 
-            pictureBox1.Visible = Res.Warning;
+            pictureBox_Warning.Visible = Res.Warning;
 
         }
 

@@ -107,13 +107,13 @@ namespace SC18IM700Tester.Tests
             TextBox send = Find<TextBox>("textBox_Send");
             foreach (string valid in new[] { "<F8>", "<xF8>", "<hF8>", "<d248>", "<b11111000>" }) {
                 send.Text = "O" + valid + "P";
-                Assert.False(Find<PictureBox>("pictureBox1").Visible, valid);
-                Assert.Equal("", Find<TextBox>("textBox1").Text);
+                Assert.False(Find<PictureBox>("pictureBox_Warning").Visible, valid);
+                Assert.Equal("", Find<TextBox>("textBox_Converted").Text);
             }
             foreach (string invalid in new[] { "<0G>", "<d300>", "<>", "<F8", "<F80>" }) {
                 send.Text = "O<F8>" + invalid + "P";
-                Assert.True(Find<PictureBox>("pictureBox1").Visible, invalid);
-                Assert.StartsWith("O<248>" + invalid, Find<TextBox>("textBox1").Text);
+                Assert.True(Find<PictureBox>("pictureBox_Warning").Visible, invalid);
+                Assert.StartsWith("O<248>" + invalid, Find<TextBox>("textBox_Converted").Text);
             }
         }
 
