@@ -34,7 +34,7 @@ namespace SC18IM700Tester {
             this.comboBox_port = new System.Windows.Forms.ComboBox();
             this.panel2 = new System.Windows.Forms.Panel();
             this.button_AutoConnect = new System.Windows.Forms.Button();
-            this.comboBox_BoudRate = new System.Windows.Forms.ComboBox();
+            this.comboBox_BaudRate = new System.Windows.Forms.ComboBox();
             this.button_refresh = new System.Windows.Forms.Button();
             this.button_Connect = new System.Windows.Forms.Button();
             this.label_Settings = new System.Windows.Forms.Label();
@@ -158,7 +158,7 @@ namespace SC18IM700Tester {
             // 
             this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.panel2.Controls.Add(this.button_AutoConnect);
-            this.panel2.Controls.Add(this.comboBox_BoudRate);
+            this.panel2.Controls.Add(this.comboBox_BaudRate);
             this.panel2.Controls.Add(this.button_refresh);
             this.panel2.Controls.Add(this.button_Connect);
             this.panel2.Controls.Add(this.label_Settings);
@@ -180,14 +180,14 @@ namespace SC18IM700Tester {
             this.button_AutoConnect.UseVisualStyleBackColor = true;
             this.button_AutoConnect.Click += new System.EventHandler(this.button_AutoConnect_Click);
             // 
-            // comboBox_BoudRate
+            // comboBox_BaudRate
             // 
-            this.comboBox_BoudRate.FormattingEnabled = true;
-            this.comboBox_BoudRate.Location = new System.Drawing.Point(157, 11);
-            this.comboBox_BoudRate.Name = "comboBox_BoudRate";
-            this.comboBox_BoudRate.Size = new System.Drawing.Size(86, 21);
-            this.comboBox_BoudRate.TabIndex = 7;
-            this.comboBox_BoudRate.SelectedIndexChanged += new System.EventHandler(this.comboBox_BoudRate_SelectedIndexChanged);
+            this.comboBox_BaudRate.FormattingEnabled = true;
+            this.comboBox_BaudRate.Location = new System.Drawing.Point(157, 11);
+            this.comboBox_BaudRate.Name = "comboBox_BaudRate";
+            this.comboBox_BaudRate.Size = new System.Drawing.Size(86, 21);
+            this.comboBox_BaudRate.TabIndex = 7;
+            this.comboBox_BaudRate.SelectedIndexChanged += new System.EventHandler(this.comboBox_BaudRate_SelectedIndexChanged);
             // 
             // button_refresh
             // 
@@ -644,7 +644,7 @@ namespace SC18IM700Tester {
         private System.Windows.Forms.RadioButton radioButton_synchron;
         private System.Windows.Forms.TextBox textBox_expected;
         private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.ComboBox comboBox_BoudRate;
+        private System.Windows.Forms.ComboBox comboBox_BaudRate;
         private System.Windows.Forms.ComboBox comboBox_PCF8574Module;
         private System.Windows.Forms.ImageList imageList_IO;
         private IOPorts ioPorts_GPIO;

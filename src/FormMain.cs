@@ -30,10 +30,10 @@ namespace SC18IM700Tester {
         private enum Mode { Text, Hex };
 
         private class BaudRateClass {
-            public int BoudRate;
+            public int BaudRate;
             public string tosend;
-            public BaudRateClass(int _BoudRate, string _tosend) {
-                BoudRate = _BoudRate;
+            public BaudRateClass(int _BaudRate, string _tosend) {
+                BaudRate = _BaudRate;
                 tosend = _tosend;
             }
         }
@@ -60,9 +60,9 @@ namespace SC18IM700Tester {
             BaudRateList[9] = new BaudRateClass(1200, "W<00><F0><01><17>P");
 
             for (int i = 0; i < BaudRateList.Length; i++) {
-                comboBox_BoudRate.Items.Add(BaudRateList[i].BoudRate);
+                comboBox_BaudRate.Items.Add(BaudRateList[i].BaudRate);
             }
-            comboBox_BoudRate.SelectedIndex = 6;
+            comboBox_BaudRate.SelectedIndex = 6;
 
             comboBox_PCF8574Module.SelectedIndex = 1;
 
@@ -435,7 +435,7 @@ namespace SC18IM700Tester {
         private void button_AutoConnect_Click(object sender, EventArgs e) {
             button_AutoConnect.Enabled = false;
             button_Connect.Enabled = false;
-            comboBox_BoudRate.Enabled = false;
+            comboBox_BaudRate.Enabled = false;
             Com.Close();
             radioButton_synchron.Checked = true;
 
@@ -446,7 +446,7 @@ namespace SC18IM700Tester {
             //Creates the command that reads the baud rate registers
             byte[] tosend = GetTextResult("R<00><01>P").Bytes;
             ComResponse response = null;
-            bool Connnected = false;
+            bool Connected = false;
             byte fb = 0;
             byte sb = 0;
 
@@ -457,7 +457,7 @@ namespace SC18IM700Tester {
                 //loop through all speeds
                 for (int b = 0; b < BaudRateList.Length; b++) {
                     if (Com.IsOpen) Com.Close();
-                    Com.BaudRate = BaudRateList[b].BoudRate;
+                    Com.BaudRate = BaudRateList[b].BaudRate;
 
                     Addlog("try to connect \'" + portslist[i] + "\'at: " + Com.BaudRate, LogType.Info);
                     try {
@@ -478,17 +478,17 @@ namespace SC18IM700Tester {
 
                         Com.Close();
                         Com.BaudRate = 7372800 / (16 + (256 * sb + fb));
-                        Connnected = true;
-                        comboBox_BoudRate.SelectedIndex = b;
+                        Connected = true;
+                        comboBox_BaudRate.SelectedIndex = b;
                         comboBox_port.SelectedIndex = i;
                         break;
                     }
                     Com.Close();
                 }
-                if (Connnected) break;
+                if (Connected) break;
             }
 
-            if (!Connnected) {
+            if (!Connected) {
                 Addlog("connection could not be established.", LogType.Error);
                 button_AutoConnect.Enabled = true;
                 button_Connect.Enabled = true;
@@ -537,7 +537,7 @@ namespace SC18IM700Tester {
                         button_ReadRegisters.Enabled = false;
                         ioPorts_PCF8574.Enabled = false;
                         ioPorts_GPIO.Enabled = false;
-                        comboBox_BoudRate.Enabled = false;
+                        comboBox_BaudRate.Enabled = false;
                         button_AutoConnect.Enabled = true;
                         button_refresh.Enabled = true;
                         break;
@@ -569,7 +569,7 @@ namespace SC18IM700Tester {
                         button_ReadRegisters.Enabled = _SynchronCommunication;
                         ioPorts_PCF8574.Enabled = true;
                         ioPorts_GPIO.Enabled = true;
-                        comboBox_BoudRate.Enabled = true;
+                        comboBox_BaudRate.Enabled = true;
                         button_AutoConnect.Enabled = false;
                         button_refresh.Enabled = false;
                         break;
@@ -634,11 +634,11 @@ namespace SC18IM700Tester {
             Com.Close();
         }
 
-        private void comboBox_BoudRate_SelectedIndexChanged(object sender, EventArgs e) {
+        private void comboBox_BaudRate_SelectedIndexChanged(object sender, EventArgs e) {
             if (!Com.IsOpen) return;
 
             //send the command for the new baud rate, then reopen the port at that rate
-            BaudRateClass B = BaudRateList[comboBox_BoudRate.SelectedIndex];
+            BaudRateClass B = BaudRateList[comboBox_BaudRate.SelectedIndex];
 
             byte[] tosend = GetTextResult(B.tosend).Bytes;
             bool s = _SynchronCommunication;
@@ -647,7 +647,7 @@ namespace SC18IM700Tester {
             ComResponse response = Send(tosend, 0);
             if (response != null) {
                 Com.Close();
-                Com.BaudRate = B.BoudRate;
+                Com.BaudRate = B.BaudRate;
             }
             if (!s) {
                 radioButton_asynchron.Checked = true;

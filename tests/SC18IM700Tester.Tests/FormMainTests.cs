@@ -95,7 +95,7 @@ namespace SC18IM700Tester.Tests
             Start();
             Assert.True(form.Visible);
             Assert.Contains("com port list refreshed", Log());
-            Assert.Equal("9600", Find<ComboBox>("comboBox_BoudRate").Text);
+            Assert.Equal("9600", Find<ComboBox>("comboBox_BaudRate").Text);
             Assert.Equal(LedsOf(0), Leds("ioPorts_GPIO"));
             Assert.Equal(LedsOf(0), Leds("ioPorts_PCF8574"));
         }
@@ -253,11 +253,11 @@ namespace SC18IM700Tester.Tests
         {
             Start();
             Click("button_Connect");
-            Find<ComboBox>("comboBox_BoudRate").SelectedIndex = 5;
+            Find<ComboBox>("comboBox_BaudRate").SelectedIndex = 5;
             Click("button_ReadRegisters");
             Assert.StartsWith("<70><01>", Find<TextBox>("textBox_Registers").Text);
             // <B0> is hex, not binary 0
-            Find<ComboBox>("comboBox_BoudRate").SelectedIndex = 4;
+            Find<ComboBox>("comboBox_BaudRate").SelectedIndex = 4;
             Click("button_ReadRegisters");
             Assert.StartsWith("<B0><00>", Find<TextBox>("textBox_Registers").Text);
         }
@@ -267,7 +267,7 @@ namespace SC18IM700Tester.Tests
         {
             Start("--brg B0,00");
             Click("button_AutoConnect");
-            Assert.Equal("38400", Find<ComboBox>("comboBox_BoudRate").Text);
+            Assert.Equal("38400", Find<ComboBox>("comboBox_BaudRate").Text);
             Assert.Equal(Port, Find<ComboBox>("comboBox_port").Text);
             Assert.Equal("disconnect", Find<Button>("button_Connect").Text);
             Click("button_ReadGPIO");
