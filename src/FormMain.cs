@@ -186,7 +186,7 @@ namespace SC18IM700Tester {
                     //does not match the expected amount of bytes
                     while (Com.BytesToRead > 0 && !(result.Length == ExpectedBytes)) {
                         //Appends the received byte to the result String
-                        result += (char)Convert.ToInt32(Com.ReadByte());
+                        result += (char)Com.ReadByte();
                     }
                 }
             }
@@ -325,13 +325,8 @@ namespace SC18IM700Tester {
 
         private string GetHexStringFormByteArray(byte[] Bytes) {
             string hex = "";
-            int space = 0;
             foreach (byte b in Bytes) {
-                if (space == 0) {
-                    hex = hex + "<" + Convert.ToString(b, 16).PadLeft(2, '0').PadRight(3, ' ').ToUpper() + ">";
-                } else {
-                    space = 0;
-                }
+                hex = hex + "<" + Convert.ToString(b, 16).PadLeft(2, '0').PadRight(3, ' ').ToUpper() + ">";
             }
             return hex;
         }
@@ -354,7 +349,7 @@ namespace SC18IM700Tester {
         private string GetStringFromByteArray(byte[] bArray) {
             string result = string.Empty;
             foreach (byte b in bArray) {
-                result += (char)Convert.ToInt32(b);
+                result += (char)b;
             }
             return result;
         }
@@ -825,7 +820,7 @@ namespace SC18IM700Tester {
                     string tmp = "";
                     if (String == null || String.Length == 0) return tmp;
                     for (int i = 0; i < String.Length; i++) {                        
-                        char c = String.Substring(i, 1).ToCharArray()[0];
+                        char c = String[i];
 
                         if (c >= 32 && c <= 126) {
                             tmp += c;

@@ -25,9 +25,7 @@ namespace SC18IM700Tester
             PictureBox p;
 
             // Set value display
-            textBox_Value.Text = "<" + (Convert.ToString(b, 16).PadLeft(2, '0')).ToUpper() + ">";
-
-            int input = (int)b;
+            textBox_Value.Text = "<" + Convert.ToString(b, 16).PadLeft(2, '0').ToUpper() + ">";
 
             for (i = 0; i < 8; i++)
             {
@@ -36,7 +34,7 @@ namespace SC18IM700Tester
                 p = (PictureBox)Controls["pictureBox_LED_Bit" + i.ToString()];
 
                 // Set LED on/off for GP
-                if ((input & bitmask) > 0)
+                if ((b & bitmask) > 0)
                 {
                     p.Image = imageList_IO.Images[1];
                 }
